@@ -10,7 +10,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Ch.Elca.Iiop.Idl;
-using Ch.Elca.Iiop.Util;
 
 
 namespace org.asam.ods {

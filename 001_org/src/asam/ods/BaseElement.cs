@@ -1,0 +1,12 @@
+/*
+ * Remote contract that the binding names only in signatures; no caller uses a member of it yet.
+ */
+using Ch.Elca.Iiop.Idl;
+namespace org.asam.ods {
+	/// <remarks>
+	/// repository ID: IDL:org/asam/ods/BaseElement:1.0
+	/// </remarks>
+	[InterfaceType(IdlTypeInterface.ConcreteInterface), RepositoryID("IDL:org/asam/ods/BaseElement:1.0")]
+	public interface BaseElement : Ch.Elca.Iiop.Idl.IIdlEntity {
+	}
+}
