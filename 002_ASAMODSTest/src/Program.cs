@@ -48,6 +48,7 @@ namespace ASAMODSTest
 
                 // Kontext Einträge nach Konsole schreiben
                 sessionContextToConsole(aoSession);
+                sessionContextToExcel(aoSession);
 
                 Console.WriteLine("Connection was successfully established.");
             }
