@@ -6,7 +6,7 @@ using Xunit;
 
 public class UnionTests
 {
-    internal static T RoundTrip<T>(T value)
+    private static T RoundTrip<T>(T value)
     {
         BinaryFormatter formatter = new BinaryFormatter();
         using (MemoryStream stream = new MemoryStream())

@@ -25,7 +25,7 @@ namespace Excel
             set
             {
                 if (value && m_workbooks.Active != null)
-                    m_workbooks.Active.ActiveSheet.Show(Console.Out);
+                    m_workbooks.Active.ActiveSheet.Show();
             }
         }
     }
@@ -60,12 +60,12 @@ namespace Excel
             get { return m_cells; }
         }
 
-        internal void Show(System.IO.TextWriter output)
+        internal void Show()
         {
             foreach (KeyValuePair<int, SortedDictionary<int, object>> row in m_cells.Rows)
             {
                 int columns = row.Value.Keys.Max();
-                output.WriteLine(string.Join("\t", Enumerable.Range(1, columns).Select(c => row.Value.ContainsKey(c) ? Convert.ToString(row.Value[c]) : "")));
+                Console.WriteLine(string.Join("\t", Enumerable.Range(1, columns).Select(c => row.Value.ContainsKey(c) ? Convert.ToString(row.Value[c]) : "")));
             }
         }
     }

@@ -19,7 +19,7 @@ namespace Ch.Elca.Iiop
 
 namespace omg.org.CORBA
 {
-    public enum CompletionStatus { Completed_Yes, Completed_No, Completed_MayBe }
+    public enum CompletionStatus { Completed_MayBe }
 
     public class BAD_OPERATION : Exception
     {

@@ -6,7 +6,6 @@
  * entries.
  */
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
