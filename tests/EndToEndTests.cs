@@ -21,7 +21,7 @@ public class EndToEndTests
 
     private static string RunAgainstServer(string password)
     {
-        using (Process server = Mono("OdsServer.exe", "TestModel/DB.ASAM-ODS testuser " + password + " ODSVERSION=5.1.1 DATABASE=demo"))
+        using (Process server = Mono("OdsServer.exe", "TestModel/DB.ASAM-ODS testuser " + password + " ODSVERSION=5.1.1 MAXROWS=1000 DATABASE=demo"))
         {
             try
             {
@@ -45,8 +45,8 @@ public class EndToEndTests
     public void ListsContextFillsSheetAndConnects()
     {
         Assert.Equal(
-            "ODSVERSION: 5.1.1\nDATABASE: demo\nUSER: testuser\n" +
-            "ODSVERSION\tDATABASE\tUSER\n5.1.1\tdemo\ttestuser\n" +
+            "ODSVERSION: 5.1.1\nMAXROWS: DT_LONG\nDATABASE: demo\nUSER: testuser\n" +
+            "ODSVERSION\tMAXROWS\tDATABASE\tUSER\n5.1.1\tDT_LONG\tdemo\ttestuser\n" +
             "Connection was successfully established.\n",
             RunAgainstServer("YOUR_PASSWORD"));
     }

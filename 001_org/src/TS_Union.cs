@@ -1,6 +1,6 @@
 /*
  * Defines the value unions of TS_Value and TS_ValueSeq. TS_Union is a tagged union in the pattern
- * of SelItem: its setter records the live member and the DataType tag, its getter checks that tag,
+ * of SelItem: each setter records the live member and the DataType tag, each getter checks that tag,
  * and its serialization writes only the live member.
  */
 using System;
@@ -30,6 +30,7 @@ namespace org
      [Ch.Elca.Iiop.Idl.WideCharAttribute( false )]
      [Ch.Elca.Iiop.Idl.StringValueAttribute]
      private System.String m_stringVal;
+     private System.Int32 m_longVal;
 
      public bool IsInitalized
      {
@@ -42,7 +43,7 @@ namespace org
      }
      private static  Object[] GetCoveredDiscrValues()
      {
-        Object[] handledVals = new Object[1]{(DataType.DT_STRING)};
+        Object[] handledVals = new Object[2]{(DataType.DT_STRING), (DataType.DT_LONG)};
         return handledVals;
      }
      
@@ -63,17 +64,31 @@ namespace org
           m_discriminator = DataType.DT_STRING;
         }
         
+        public System.Int32 GetlongVal()
+        {
+          bool doChecksInitalized = true;
+          if (m_initalized != doChecksInitalized) { throw new omg.org.CORBA.BAD_OPERATION(34, omg.org.CORBA.CompletionStatus.Completed_MayBe); }
+          if (m_discriminator != DataType.DT_LONG) { throw new omg.org.CORBA.BAD_OPERATION(34, omg.org.CORBA.CompletionStatus.Completed_MayBe); }
+          return m_longVal;
+        }
+        public void SetlongVal(System.Int32 val)
+        {
+          m_initalized = true;
+          m_longVal = val;
+          m_discriminator = DataType.DT_LONG;
+        }
+        
      
       /// <summary>
-      /// Only for tags that have no member; DT_STRING raises BAD_PARAM, because it must be set
-      /// through SetstringVal together with a value.
+      /// Only for tags that have no member; DT_STRING and DT_LONG raise BAD_PARAM, because they must
+      /// be set through SetstringVal or SetlongVal together with a value.
       /// </summary>
       public void SetDefault(DataType discrVal)
       {
           m_initalized = true;
           m_discriminator = discrVal;
           // test if default member for undefined discriminator values
-          if (m_discriminator != DataType.DT_STRING )
+          if (m_discriminator != DataType.DT_STRING && m_discriminator != DataType.DT_LONG )
           {
           }
           else
@@ -87,6 +102,8 @@ namespace org
         switch (discrVal) {
           case DataType.DT_STRING :
             return s_type.GetField("m_stringVal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+          case DataType.DT_LONG :
+            return s_type.GetField("m_longVal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
           default:
             // get default member
             return null;
@@ -109,6 +126,9 @@ namespace org
                 case DataType.DT_STRING :
                    info.AddValue("m_stringVal", m_stringVal);
                    break;
+                case DataType.DT_LONG :
+                   info.AddValue("m_longVal", m_longVal);
+                   break;
                }
         }
         // else: do not serialize anything
@@ -123,6 +143,9 @@ namespace org
             switch (m_discriminator) {
               case DataType.DT_STRING :
                 m_stringVal = (System.String) info.GetValue("m_stringVal", typeof(System.String));
+                break;
+              case DataType.DT_LONG :
+                m_longVal = (System.Int32) info.GetValue("m_longVal", typeof(System.Int32));
                 break;
              }
          }

@@ -74,9 +74,9 @@ namespace ASAMODSTest
             {
                 string key = nameIterator.nextOne();
 
-                // Every value is read as a string, so an entry whose union holds another type
-                // fails here and ends the whole listing.
-                Console.Write(key); Console.Write(": "); Console.WriteLine(aoSession.getContextByName(key).value.u.GetstringVal());
+                // A string value is written as it is, a value of another type by its DataType name.
+                TS_Union u = aoSession.getContextByName(key).value.u;
+                Console.Write(key); Console.Write(": "); Console.WriteLine(u.Discriminator == DataType.DT_STRING ? u.GetstringVal() : u.Discriminator.ToString());
             }
         }
 
@@ -112,8 +112,9 @@ namespace ASAMODSTest
 
                     // Key in Zeile 1
                     workSheet.Cells[1, i + 1] = key;
-                    // Wert in Zeile 2
-                    workSheet.Cells[2, i + 1] = aoSession.getContextByName(key).value.u.GetstringVal();
+                    // Wert in Zeile 2, bei anderem Typ als String dessen DataType-Name
+                    TS_Union u = aoSession.getContextByName(key).value.u;
+                    workSheet.Cells[2, i + 1] = u.Discriminator == DataType.DT_STRING ? u.GetstringVal() : u.Discriminator.ToString();
                 }
 
                 // Excel sichtbar schalten --> Resetiert manchmal die Sichtbarkeit

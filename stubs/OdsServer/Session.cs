@@ -33,13 +33,20 @@ namespace OdsServer
             return new Names(m_context.Select(p => p.Key).Where(k => pattern.IsMatch(k)).ToList());
         }
 
+        /// <summary>
+        /// A whole number value is handed out as DT_LONG, any other as DT_STRING.
+        /// </summary>
         public NameValue getContextByName(string varName)
         {
             int index = m_context.FindIndex(p => p.Key == varName);
             if (index < 0)
                 throw new AoException { errCode = ErrorCode.AO_BAD_PARAMETER, sevFlag = SeverityFlag.ERROR, reason = "Context entry not found: " + varName };
             TS_Union u = new TS_Union();
-            u.SetstringVal(m_context[index].Value);
+            int number;
+            if (int.TryParse(m_context[index].Value, out number))
+                u.SetlongVal(number);
+            else
+                u.SetstringVal(m_context[index].Value);
             return new NameValue(varName, new TS_Value(u, 0));
         }
 

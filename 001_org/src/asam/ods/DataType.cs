@@ -1,5 +1,6 @@
 /*
- * IDL enum sent by position that tags the member a TS_Union holds: DT_UNKNOWN is 0, DT_STRING is 1.
+ * IDL enum sent by position that tags the member a TS_Union holds: DT_UNKNOWN is 0, DT_STRING is 1,
+ * DT_LONG is 6.
  */
 using System;
 using Ch.Elca.Iiop.Idl;
@@ -10,6 +11,6 @@ namespace org.asam.ods {
 	/// </remarks>
 	[Serializable, RepositoryID("IDL:org/asam/ods/DataType:1.0"), IdlEnum()]
 	public enum DataType {
-		DT_UNKNOWN = 0, DT_STRING = 1
+		DT_UNKNOWN = 0, DT_STRING = 1, DT_LONG = 6
 	}
 }
