@@ -38,10 +38,11 @@ namespace ASAMODSTest
 
             // Only AoException is caught here; failures from channel setup, the name lookup or the
             // cast to AoFactory above are not handled.
+            AoSession aoSession = null;
             try
             {
                 // Session anfordern
-                AoSession aoSession = aoFactory.newSession("USER=testuser, PASSWORD=YOUR_PASSWORD");
+                aoSession = aoFactory.newSession("USER=testuser, PASSWORD=YOUR_PASSWORD");
 
                 // SessionInhalt erfragen
                 aoSession.getApplicationStructure();
@@ -55,6 +56,11 @@ namespace ASAMODSTest
             catch (AoException ex)
             {
                 Console.WriteLine(ex.reason);
+            }
+            finally
+            {
+                // Session auf dem Server schliessen
+                if (aoSession != null) aoSession.close();
             }
         }
 

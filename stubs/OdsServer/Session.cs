@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.Remoting;
 using System.Text.RegularExpressions;
 using org.asam.ods;
 
@@ -50,8 +51,15 @@ namespace OdsServer
             return new NameValue(varName, new TS_Value(u, 0));
         }
 
+        /// <summary>
+        /// Releases the session: later calls on it fail.
+        /// </summary>
+        public void close()
+        {
+            RemotingServices.Disconnect(this);
+        }
+
         public void abortTransaction() { throw new NotImplementedException(); }
-        public void close() { throw new NotImplementedException(); }
         public void commitTransaction() { throw new NotImplementedException(); }
         public ApplicationStructureValue getApplicationStructureValue() { throw new NotImplementedException(); }
         public BaseStructure getBaseStructure() { throw new NotImplementedException(); }
