@@ -1,6 +1,6 @@
 /*
  * Defines the value unions of TS_Value and TS_ValueSeq. TS_Union is a tagged union in the pattern
- * of SelItem: each setter records the live member and the DataType tag, each getter checks that tag,
+ * of SelItem: each setter records the live member and the DataType tag, the getter checks that tag,
  * and its serialization writes only the live member.
  */
 using System;
@@ -64,13 +64,6 @@ namespace org
           m_discriminator = DataType.DT_STRING;
         }
         
-        public System.Int32 GetlongVal()
-        {
-          bool doChecksInitalized = true;
-          if (m_initalized != doChecksInitalized) { throw new omg.org.CORBA.BAD_OPERATION(34, omg.org.CORBA.CompletionStatus.Completed_MayBe); }
-          if (m_discriminator != DataType.DT_LONG) { throw new omg.org.CORBA.BAD_OPERATION(34, omg.org.CORBA.CompletionStatus.Completed_MayBe); }
-          return m_longVal;
-        }
         public void SetlongVal(System.Int32 val)
         {
           m_initalized = true;
