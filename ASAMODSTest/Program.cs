@@ -30,11 +30,8 @@ namespace ASAMODSTest
             // Namen der Applikation angeben
             NameComponent[] names = new NameComponent[1] { new NameComponent("TestModel/DB", "ASAM-ODS") };
 
-            // Applikation anfordern
-            object objFactory = namingContext.resolve(names);
-
-            // Applikationsfactory
-            AoFactory aoFactory = (AoFactory)objFactory;
+            // Applikation anfordern: die Applikationsfactory
+            AoFactory aoFactory = (AoFactory)namingContext.resolve(names);
 
             // Only AoException is caught here; failures from channel setup, the name lookup or the
             // cast to AoFactory above are not handled.
@@ -96,12 +93,12 @@ namespace ASAMODSTest
             try
             {
                 // Excelinstanz erzeugen
-                Excel.Application x  = new Excel.Application();
+                Excel.Application excelApp = new Excel.Application();
                 // Excel sichtbar schalten
-                x.Visible = true;
+                excelApp.Visible = true;
 
                 // Ein Excelfile anlegen
-                Excel._Workbook workBook = (Excel._Workbook)x.Workbooks.Add("ASAM ODS Conext");
+                Excel._Workbook workBook = excelApp.Workbooks.Add("ASAM ODS Conext");
                 // Arbeitsblatt auswälen
                 Excel._Worksheet workSheet = (Excel._Worksheet)workBook.ActiveSheet;
 
@@ -124,10 +121,10 @@ namespace ASAMODSTest
                 }
 
                 // Excel sichtbar schalten --> Resetiert manchmal die Sichtbarkeit
-                x.Visible = true;
+                excelApp.Visible = true;
                 // UserControl is set so that the Excel instance stays open under the user's
                 // control after this method returns.
-                x.UserControl = true;
+                excelApp.UserControl = true;
             }
             catch (Exception e)
             {
