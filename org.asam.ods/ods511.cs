@@ -147,7 +147,7 @@ namespace org {
                 /// </summary>
                 [Ch.Elca.Iiop.Idl.ThrowsIdlExceptionAttribute(typeof(org.asam.ods.AoException))]
                 [Ch.Elca.Iiop.Idl.FromIdlNameAttribute("removeRelation")]
-                void removeRelation(org.asam.ods.ApplicationRelation applRel, org.asam.ods.InstanceElement instElem_nm);
+                void removeRelation(org.asam.ods.ApplicationRelation applRel, org.asam.ods.InstanceElement instElem);
                 
                 /// <summary>
                 /// Both names are narrow IDL strings, with the old name given first. GIOP sends
